@@ -37,6 +37,16 @@ namespace InteropUI
 	}
 
 	/// <summary>
+	/// Represents the <c>INativeEventHandler</c> struct.
+	/// </summary>
+	[global::System.Runtime.CompilerServices.NativeCppClassAttribute()]
+	[global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
+	internal unsafe struct INativeEventHandler 
+	{
+		private long _data;
+	}
+
+	/// <summary>
 	/// Represents the <c>INetworkPathDialogModel</c> struct.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.NativeCppClassAttribute()]
@@ -56,6 +66,16 @@ namespace InteropUI
 	[global::System.Runtime.CompilerServices.NativeCppClassAttribute()]
 	[global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
 	internal unsafe struct INetworkResilienceModelWrapper 
+	{
+		private long _data;
+	}
+
+	/// <summary>
+	/// Represents the <c>IOAuthLoginModel</c> struct.
+	/// </summary>
+	[global::System.Runtime.CompilerServices.NativeCppClassAttribute()]
+	[global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
+	internal unsafe struct IOAuthLoginModel 
 	{
 		private long _data;
 	}
