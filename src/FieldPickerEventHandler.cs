@@ -18,7 +18,7 @@ namespace InteropUI
         {
             // Forwards straight to the native window; a null window pointer reaches native code
             // unchecked.
-            Module1.gsl(m_pFieldPickerWnd, grow);
+            Module1.ResizeFieldPickerWindow(m_pFieldPickerWnd, grow);
         }
     }
 }

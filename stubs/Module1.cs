@@ -1,5 +1,6 @@
-// Stand-in for the native host's Module1: its gsl resizes the field picker's Win32 window, which
-// this machine lacks. This one only keeps what the last call received, so that it can be seen.
+// Stand-in for the native host's Module1: its ResizeFieldPickerWindow resizes the field picker's
+// Win32 window, which this machine lacks. This one only keeps what the last call received, so
+// that it can be seen.
 namespace InteropUI
 {
     internal static unsafe class Module1
@@ -7,7 +8,7 @@ namespace InteropUI
         public static FieldPickerWnd* LastWindow;
         public static bool LastGrow;
 
-        public static void gsl(FieldPickerWnd* window, bool grow)
+        public static void ResizeFieldPickerWindow(FieldPickerWnd* window, bool grow)
         {
             LastWindow = window;
             LastGrow = grow;
